@@ -1,0 +1,5 @@
+namespace Animation.Serialization {
+  public class PD_AnimCollection {
+    public System.Collections.Generic.List<PD_Anim> animations;
+  }
+}
