@@ -85,9 +85,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.fps = tmp_1;
+            obj.fps = source.ReadSingle();
           }
           break;
         }
@@ -285,9 +283,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int32 tmp_1 = default(int);
-            tmp_1 = source.ReadInt32();
-            obj.frame = tmp_1;
+            obj.frame = source.ReadInt32();
           }
           break;
         }
@@ -409,9 +405,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int16 tmp_1 = default(short);
-            tmp_1 = source.ReadInt16();
-            obj.meshId = tmp_1;
+            obj.meshId = source.ReadInt16();
           }
           break;
         }
@@ -422,9 +416,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int16 tmp_1 = default(short);
-            tmp_1 = source.ReadInt16();
-            obj.layer = tmp_1;
+            obj.layer = source.ReadInt16();
           }
           break;
         }
@@ -435,9 +427,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int64 tmp_1 = default(long);
-            tmp_1 = source.ReadInt64();
-            obj.colorBits = tmp_1;
+            obj.colorBits = source.ReadInt64();
           }
           break;
         }
@@ -448,9 +438,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.a = tmp_1;
+            obj.a = source.ReadSingle();
           }
           break;
         }
@@ -461,9 +449,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.b = tmp_1;
+            obj.b = source.ReadSingle();
           }
           break;
         }
@@ -474,9 +460,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.c = tmp_1;
+            obj.c = source.ReadSingle();
           }
           break;
         }
@@ -487,9 +471,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.d = tmp_1;
+            obj.d = source.ReadSingle();
           }
           break;
         }
@@ -500,9 +482,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.tx = tmp_1;
+            obj.tx = source.ReadSingle();
           }
           break;
         }
@@ -513,9 +493,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.ty = tmp_1;
+            obj.ty = source.ReadSingle();
           }
           break;
         }
@@ -591,9 +569,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int32 tmp_1 = default(int);
-            tmp_1 = source.ReadInt32();
-            obj.frame = tmp_1;
+            obj.frame = source.ReadInt32();
           }
           break;
         }
@@ -683,9 +659,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.x = tmp_1;
+            obj.x = source.ReadSingle();
           }
           break;
         }
@@ -696,9 +670,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.y = tmp_1;
+            obj.y = source.ReadSingle();
           }
           break;
         }
@@ -709,9 +681,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.rotation = tmp_1;
+            obj.rotation = source.ReadSingle();
           }
           break;
         }
@@ -722,9 +692,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.sx = tmp_1;
+            obj.sx = source.ReadSingle();
           }
           break;
         }
@@ -735,9 +703,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Single tmp_1 = default(float);
-            tmp_1 = source.ReadSingle();
-            obj.sy = tmp_1;
+            obj.sy = source.ReadSingle();
           }
           break;
         }
@@ -803,9 +769,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int32 tmp_1 = default(int);
-            tmp_1 = source.ReadInt32();
-            obj.width = tmp_1;
+            obj.width = source.ReadInt32();
           }
           break;
         }
@@ -816,9 +780,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int32 tmp_1 = default(int);
-            tmp_1 = source.ReadInt32();
-            obj.height = tmp_1;
+            obj.height = source.ReadInt32();
           }
           break;
         }
@@ -925,9 +887,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int16 tmp_1 = default(short);
-            tmp_1 = source.ReadInt16();
-            obj.id = tmp_1;
+            obj.id = source.ReadInt16();
           }
           break;
         }
@@ -938,9 +898,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int32 tmp_1 = default(int);
-            tmp_1 = source.ReadInt32();
-            obj.x = tmp_1;
+            obj.x = source.ReadInt32();
           }
           break;
         }
@@ -951,9 +909,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int32 tmp_1 = default(int);
-            tmp_1 = source.ReadInt32();
-            obj.y = tmp_1;
+            obj.y = source.ReadInt32();
           }
           break;
         }
@@ -964,9 +920,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int32 tmp_1 = default(int);
-            tmp_1 = source.ReadInt32();
-            obj.w = tmp_1;
+            obj.w = source.ReadInt32();
           }
           break;
         }
@@ -977,9 +931,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int32 tmp_1 = default(int);
-            tmp_1 = source.ReadInt32();
-            obj.h = tmp_1;
+            obj.h = source.ReadInt32();
           }
           break;
         }
@@ -990,9 +942,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int32 tmp_1 = default(int);
-            tmp_1 = source.ReadInt32();
-            obj.realW = tmp_1;
+            obj.realW = source.ReadInt32();
           }
           break;
         }
@@ -1003,9 +953,7 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             obj = tmp;
           }
           {
-            global::System.Int32 tmp_1 = default(int);
-            tmp_1 = source.ReadInt32();
-            obj.realH = tmp_1;
+            obj.realH = source.ReadInt32();
           }
           break;
         }
