@@ -107,12 +107,11 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             // non-adjacent field 3 enters this case again and appends to the same list.
             int field = source.FieldNumber;
             do {
-              global::System.Collections.Generic.List<global::Animation.Serialization.PD_AnimFrame> tmp_1 = frames;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each frame starts from null, so it never merges into an earlier item.
               global::Animation.Serialization.PD_AnimFrame tmp_2 = Read((global::Animation.Serialization.PD_AnimFrame)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              tmp_1.Add(tmp_2);
+              frames.Add(tmp_2);
             } while(source.TryReadFieldHeader(field));
             // prevList ends up non-null only when the list was created here. Only then is it
             // assigned back; a reused list was already filled in place.
@@ -137,11 +136,10 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             }
             int field = source.FieldNumber;
             do {
-              global::System.Collections.Generic.List<global::Animation.Serialization.PD_AnimLocator> tmp_1 = locators;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::Animation.Serialization.PD_AnimLocator tmp_2 = Read((global::Animation.Serialization.PD_AnimLocator)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              tmp_1.Add(tmp_2);
+              locators.Add(tmp_2);
             } while(source.TryReadFieldHeader(field));
             prevList = ((object)prevList == (object)locators) ? null : locators;
             if(prevList != null) {
@@ -211,11 +209,10 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             }
             int field = source.FieldNumber;
             do {
-              global::System.Collections.Generic.List<global::Animation.Serialization.PD_Anim> tmp_1 = animations;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::Animation.Serialization.PD_Anim tmp_2 = Read((global::Animation.Serialization.PD_Anim)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              tmp_1.Add(tmp_2);
+              animations.Add(tmp_2);
             } while(source.TryReadFieldHeader(field));
             prevList = ((object)prevList == (object)animations) ? null : animations;
             if(prevList != null) {
@@ -301,11 +298,10 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             }
             int field = source.FieldNumber;
             do {
-              global::System.Collections.Generic.List<global::Animation.Serialization.PD_AnimFramePart> tmp_1 = parts;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::Animation.Serialization.PD_AnimFramePart tmp_2 = Read((global::Animation.Serialization.PD_AnimFramePart)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              tmp_1.Add(tmp_2);
+              parts.Add(tmp_2);
             } while(source.TryReadFieldHeader(field));
             prevList = ((object)prevList == (object)parts) ? null : parts;
             if(prevList != null) {
@@ -582,13 +578,11 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
           {
             // The existing pos is passed in, so its fields are merged rather than replaced. Read
             // never returns null, so the assignment below always runs.
-            global::Animation.Serialization.PD_AnimLocator.Pos tmp_1 = obj.pos;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Animation.Serialization.PD_AnimLocator.Pos tmp_2 = Read(tmp_1, source);
+            global::Animation.Serialization.PD_AnimLocator.Pos tmp_2 = Read(obj.pos, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-            global::Animation.Serialization.PD_AnimLocator.Pos tmp_3 = tmp_2;
-            if(tmp_3 != null) {
-              obj.pos = tmp_3;
+            if(tmp_2 != null) {
+              obj.pos = tmp_2;
             }
           }
           break;
@@ -798,11 +792,10 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             }
             int field = source.FieldNumber;
             do {
-              global::System.Collections.Generic.List<global::Animation.Serialization.PD_AtlasItem> tmp_1 = atlasItems;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::Animation.Serialization.PD_AtlasItem tmp_2 = Read((global::Animation.Serialization.PD_AtlasItem)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              tmp_1.Add(tmp_2);
+              atlasItems.Add(tmp_2);
             } while(source.TryReadFieldHeader(field));
             prevList = ((object)prevList == (object)atlasItems) ? null : atlasItems;
             if(prevList != null) {
