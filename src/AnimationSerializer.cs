@@ -109,9 +109,9 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             do {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each frame starts from null, so it never merges into an earlier item.
-              global::Animation.Serialization.PD_AnimFrame tmp_2 = Read((global::Animation.Serialization.PD_AnimFrame)null, source);
+              global::Animation.Serialization.PD_AnimFrame item = Read((global::Animation.Serialization.PD_AnimFrame)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              frames.Add(tmp_2);
+              frames.Add(item);
             } while(source.TryReadFieldHeader(field));
             // prevList ends up non-null only when the list was created here. Only then is it
             // assigned back; a reused list was already filled in place.
@@ -137,9 +137,9 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             int field = source.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::Animation.Serialization.PD_AnimLocator tmp_2 = Read((global::Animation.Serialization.PD_AnimLocator)null, source);
+              global::Animation.Serialization.PD_AnimLocator item = Read((global::Animation.Serialization.PD_AnimLocator)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              locators.Add(tmp_2);
+              locators.Add(item);
             } while(source.TryReadFieldHeader(field));
             prevList = ((object)prevList == (object)locators) ? null : locators;
             if(prevList != null) {
@@ -210,9 +210,9 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             int field = source.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::Animation.Serialization.PD_Anim tmp_2 = Read((global::Animation.Serialization.PD_Anim)null, source);
+              global::Animation.Serialization.PD_Anim item = Read((global::Animation.Serialization.PD_Anim)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              animations.Add(tmp_2);
+              animations.Add(item);
             } while(source.TryReadFieldHeader(field));
             prevList = ((object)prevList == (object)animations) ? null : animations;
             if(prevList != null) {
@@ -299,9 +299,9 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             int field = source.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::Animation.Serialization.PD_AnimFramePart tmp_2 = Read((global::Animation.Serialization.PD_AnimFramePart)null, source);
+              global::Animation.Serialization.PD_AnimFramePart item = Read((global::Animation.Serialization.PD_AnimFramePart)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              parts.Add(tmp_2);
+              parts.Add(item);
             } while(source.TryReadFieldHeader(field));
             prevList = ((object)prevList == (object)parts) ? null : parts;
             if(prevList != null) {
@@ -579,10 +579,10 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             // The existing pos is passed in, so its fields are merged rather than replaced. Read
             // never returns null, so the assignment below always runs.
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Animation.Serialization.PD_AnimLocator.Pos tmp_2 = Read(obj.pos, source);
+            global::Animation.Serialization.PD_AnimLocator.Pos pos = Read(obj.pos, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-            if(tmp_2 != null) {
-              obj.pos = tmp_2;
+            if(pos != null) {
+              obj.pos = pos;
             }
           }
           break;
@@ -793,9 +793,9 @@ public sealed class AnimationSerializer : global::ProtoBuf.Meta.TypeModel {
             int field = source.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::Animation.Serialization.PD_AtlasItem tmp_2 = Read((global::Animation.Serialization.PD_AtlasItem)null, source);
+              global::Animation.Serialization.PD_AtlasItem item = Read((global::Animation.Serialization.PD_AtlasItem)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-              atlasItems.Add(tmp_2);
+              atlasItems.Add(item);
             } while(source.TryReadFieldHeader(field));
             prevList = ((object)prevList == (object)atlasItems) ? null : atlasItems;
             if(prevList != null) {
